@@ -185,7 +185,7 @@ public class MessageBoxManager : Component
 
     /// <summary>
     /// Outside design mode this reports whether Module1.hHook holds a non-zero handle, so it tracks
-    /// the live hook state rather than a stored flag.
+    /// the live hook state rather than a stored flag. Setting it installs or removes the hook.
     /// </summary>
     public unsafe bool HookEnabled
     {
@@ -199,6 +199,19 @@ public class MessageBoxManager : Component
             // In the designer no hook is installed, so the value comes from _DesignModeHookEnabled
             // instead of the handle.
             return this._DesignModeHookEnabled;
+        }
+        [param: MarshalAs(UnmanagedType.U1)]
+        set
+        {
+            if (this.DesignMode)
+            {
+                this._DesignModeHookEnabled = value;
+                return;
+            }
+            if (value)
+                Module1.Hook(this);
+            else
+                Module1.Unhook();
         }
     }
 }

@@ -959,5 +959,30 @@ namespace DaldeLor
         {
             OpenPath(VACRecordingTimeToolTip.GetToolTip(VAC5SongInfo));
         }
+
+        private void VAC6SongInfo_Click(object sender, EventArgs e)
+        {
+            OpenPath(VACRecordingTimeToolTip.GetToolTip(VAC6SongInfo));
+        }
+
+        private void VAC7SongInfo_Click(object sender, EventArgs e)
+        {
+            OpenPath(VACRecordingTimeToolTip.GetToolTip(VAC7SongInfo));
+        }
+
+        private void VAC8SongInfo_Click(object sender, EventArgs e)
+        {
+            OpenPath(VACRecordingTimeToolTip.GetToolTip(VAC8SongInfo));
+        }
+
+        private void VAC9SongInfo_Click(object sender, EventArgs e)
+        {
+            OpenPath(VACRecordingTimeToolTip.GetToolTip(VAC9SongInfo));
+        }
+
+        private void VAC10SongInfo_Click(object sender, EventArgs e)
+        {
+            OpenPath(VACRecordingTimeToolTip.GetToolTip(VAC10SongInfo));
+        }
     }
 }

@@ -228,8 +228,8 @@ namespace DaldeLorRenameMVCVistax64
             
 
             // Ends the message loop once the registry work is done, so the process does not stay
-            // open.
-            Application.Exit();
+            // open. The exit is posted to run after Load returns, as the form is still being shown.
+            this.BeginInvoke(new MethodInvoker(Application.Exit));
         }
 
 
@@ -290,7 +290,7 @@ namespace DaldeLorRenameMVCVistax64
                         //open next level that contains the properties subkeys for each audio device
                         foreach (string capdev in eachKeyNow.GetSubKeyNames())
                         {
-                            if (capdev.Contains("Properties"))
+                            if (capdev.ToLower().Contains("properties"))
                             {
                                 //open that properties subkey and loop through it's valuenames
                                 RegistryKey propsKeyNow = eachKeyNow.OpenSubKey(capdev);
@@ -433,6 +433,8 @@ namespace DaldeLorRenameMVCVistax64
 
 
                                 }
+                                // Closed so that a rescan reads the values anew after an import.
+                                propsKeyNow.Close();
                             }
                         }
                     }
@@ -477,7 +479,7 @@ namespace DaldeLorRenameMVCVistax64
                             //open next level that contains the properties subkeys for each audio device
                             foreach (string rendev in eachKeyNow.GetSubKeyNames())
                             {
-                                if (rendev.Contains("Properties"))
+                                if (rendev.ToLower().Contains("properties"))
                                 {
                                     //open that properties subkey and loop through it's valuenames
                                     RegistryKey propsKeyNow = eachKeyNow.OpenSubKey(rendev);
@@ -570,6 +572,7 @@ namespace DaldeLorRenameMVCVistax64
 
 
                                     }
+                                    propsKeyNow.Close();
                                 }
                             }
                         }

@@ -72,7 +72,9 @@ sealed class DialogAnswerer : IDisposable
 				continue;
 			answered.Add(form);
 			Titles.Add(form.Text);
-			Texts.Add(string.Join(" ", AllControls(form).Select(c => c.Text)));
+			// A message box under Mono paints its message itself and keeps it in msgbox_text.
+			System.Reflection.FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+			Texts.Add(message != null ? (string)message.GetValue(form) : string.Join(" ", AllControls(form).Select(c => c.Text)));
 			if (Look != null)
 				Look(form);
 			form.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.Cancel;

@@ -120,11 +120,15 @@ static class UI
 	/// </summary>
 	public static void DrainQuit()
 	{
-		using (Form form = new Form())
+		bool shown = false;
+		for (int attempt = 0; attempt < 5 && !shown; attempt++)
 		{
-			form.Shown += delegate { form.DialogResult = DialogResult.OK; };
-			form.ShowInTaskbar = false;
-			form.ShowDialog();
+			using (Form form = new Form())
+			{
+				form.Shown += delegate { shown = true; form.DialogResult = DialogResult.OK; };
+				form.ShowInTaskbar = false;
+				form.ShowDialog();
+			}
 		}
 	}
 }

@@ -4,9 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>Reaches private members as the program's own events would.</summary>
 static class Priv
@@ -120,14 +117,15 @@ static class UI
 	/// </summary>
 	public static void DrainQuit()
 	{
-		bool shown = false;
-		for (int attempt = 0; attempt < 5 && !shown; attempt++)
+		DialogResult result = DialogResult.None;
+		for (int attempt = 0; attempt < 5 && result != DialogResult.OK; attempt++)
 		{
 			using (Form form = new Form())
 			{
-				form.Shown += delegate { shown = true; form.DialogResult = DialogResult.OK; };
+				// Closed by a message of its own: a quit message ahead of it ends the loop first.
+				form.Shown += delegate { form.BeginInvoke(new MethodInvoker(() => form.DialogResult = DialogResult.OK)); };
 				form.ShowInTaskbar = false;
-				form.ShowDialog();
+				result = form.ShowDialog();
 			}
 		}
 	}

@@ -50,6 +50,10 @@ namespace Microsoft.DirectX.DirectSound
 		public void SetCooperativeLevel(IntPtr owner, CooperativeLevel level)
 		{
 		}
+
+		public void Dispose()
+		{
+		}
 	}
 
 	[Flags]
@@ -136,6 +140,11 @@ namespace Microsoft.DirectX.DirectSound
 			if (playing)
 				stoppedAt = Position();
 			playing = false;
+		}
+
+		public void Dispose()
+		{
+			Stop();
 		}
 
 		int Position()

@@ -46,21 +46,28 @@ namespace DXPlay
 
         public void SetDevice(string filename, int deviceIndex, IntPtr handle)
         {
+            Device oldDevice = dSound;
             dSound = new Device(devList[deviceIndex].DriverGuid);
             dSound.SetCooperativeLevel(handle, CooperativeLevel.Priority);
             Speakers sp = new Speakers();
             sp.Stereo = true;
             dSound.SpeakerConfig = sp;
             prepareSound(filename);
+            // The old buffer is released in prepareSound, before the device it was made on.
+            if (oldDevice != null)
+                oldDevice.Dispose();
         }
 
         void prepareSound(string file)
         {
-            // On the first call sound is still null, so Stop throws and the catch swallows it.
+            // The timer and buffer of an earlier file are released. On the first call t is still
+            // null, so Dispose throws and the catch swallows it.
             try
             {
                 playing = false;
+                t.Dispose();
                 sound.Stop();
+                sound.Dispose();
             }
             catch { }
             sound = new SecondaryBuffer(file, d, dSound);

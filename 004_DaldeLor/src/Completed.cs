@@ -62,6 +62,7 @@ namespace DaldeLor
 
 			ErrorDetails dlgErrorDetails = new ErrorDetails();
 			dlgErrorDetails.ShowDialog();
+			dlgErrorDetails.Dispose();
 		}
 		
 		/// <summary>

@@ -91,8 +91,9 @@ namespace DaldeLor
             {
                 xDoc.Save(filenameToSaveTo);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("The playlist could not be saved.  " + ex.Message);
             }
         }
 
@@ -122,7 +123,7 @@ namespace DaldeLor
                 return "";
             }
 
-            return cleanString.Replace("&amp;", "&").Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'").Replace("&#x0;","");
+            return cleanString.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'").Replace("&#x0;","").Replace("&amp;", "&");
         }
 
         /// <summary>
@@ -160,14 +161,12 @@ namespace DaldeLor
                             if (nodeReader.HasAttributes)
                             {
                                 //Get the filename / URL
-                                nodeReader.MoveToAttribute("Filename");
-                                string Filename = nodeReader.ReadInnerXml();
+                                string Filename = nodeReader.MoveToAttribute("Filename") ? nodeReader.ReadInnerXml() : "";
 
                                 Filename = CleanXML(Filename);
 
                                 //Get the album
-                                nodeReader.MoveToAttribute("Album");
-                                string Album = nodeReader.ReadInnerXml();
+                                string Album = nodeReader.MoveToAttribute("Album") ? nodeReader.ReadInnerXml() : "";
 
                                 Album = CleanXML(Album);
 
@@ -176,8 +175,7 @@ namespace DaldeLor
                                 try
                                 {
                                     //Get the album artist
-                                    nodeReader.MoveToAttribute("AlbumArtist");
-                                    AlbumArtist = nodeReader.ReadInnerXml();
+                                    AlbumArtist = nodeReader.MoveToAttribute("AlbumArtist") ? nodeReader.ReadInnerXml() : "";
 
                                     AlbumArtist = CleanXML(AlbumArtist);
                                 }
@@ -186,46 +184,38 @@ namespace DaldeLor
                                 }
 
                                 //Get the artist
-                                nodeReader.MoveToAttribute("Artist");
-                                string Artist = nodeReader.ReadInnerXml();
+                                string Artist = nodeReader.MoveToAttribute("Artist") ? nodeReader.ReadInnerXml() : "";
 
                                 Artist = CleanXML(Artist);
 
                                 //Get the genre
-                                nodeReader.MoveToAttribute("Genre");
-                                string Genre = nodeReader.ReadInnerXml();
+                                string Genre = nodeReader.MoveToAttribute("Genre") ? nodeReader.ReadInnerXml() : "";
 
                                 Genre = CleanXML(Genre);
 
                                 //Get the title of the song
-                                nodeReader.MoveToAttribute("Title");
-                                string Title = nodeReader.ReadInnerXml();
+                                string Title = nodeReader.MoveToAttribute("Title") ? nodeReader.ReadInnerXml() : "";
 
                                 Title = CleanXML(Title);
 
                                 //Get the track, and year
-                                nodeReader.MoveToAttribute("TrackNumber");
-                                string Track = nodeReader.ReadInnerXml();
+                                string Track = nodeReader.MoveToAttribute("TrackNumber") ? nodeReader.ReadInnerXml() : "";
 
                                 Track = CleanXML(Track);
                                 
-                                nodeReader.MoveToAttribute("Year");
-                                string Year = nodeReader.ReadInnerXml();
+                                string Year = nodeReader.MoveToAttribute("Year") ? nodeReader.ReadInnerXml() : "";
 
                                 Year = CleanXML(Year);
                                
-                                nodeReader.MoveToAttribute("Duration");
-                                string Duration = nodeReader.ReadInnerXml();
+                                string Duration = nodeReader.MoveToAttribute("Duration") ? nodeReader.ReadInnerXml() : "";
 
                                 Duration = CleanXML(Duration);
 
-                                nodeReader.MoveToAttribute("ErrorMessage");
-                                string ErrorDetails = nodeReader.ReadInnerXml();
+                                string ErrorDetails = nodeReader.MoveToAttribute("ErrorMessage") ? nodeReader.ReadInnerXml() : "";
 
                                 ErrorDetails = CleanXML(ErrorDetails);
 
-                                nodeReader.MoveToAttribute("URL");
-                                string URL = nodeReader.ReadInnerXml();
+                                string URL = nodeReader.MoveToAttribute("URL") ? nodeReader.ReadInnerXml() : "";
 
                                 URL = CleanXML(URL);
 
@@ -252,6 +242,7 @@ namespace DaldeLor
                 finally
                 {
                     nodeReader.Close();
+                    this.playlistDataGridView.ResumeLayout();
                 }
             }
             catch (XmlException)
@@ -279,7 +270,7 @@ namespace DaldeLor
         /// </summary>
         private void playlistDataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.playlistDataGridView.Columns[e.ColumnIndex].Name == "ErrorText")
+            if (e.RowIndex >= 0 && this.playlistDataGridView.Columns[e.ColumnIndex].Name == "ErrorText")
             {
                 // The URL is read from the column right after ErrorText, which is cURL in the
                 // designer's column order. Moving either column makes this read a different cell.

@@ -290,6 +290,7 @@ namespace DaldeLor
             }, pDeviceInfo, false);
 
             Form1.SetupDiGetDeviceInterfaceDetail(deviceInfo, ref devInterfaceData, pDeviceInfo, size, out size, IntPtr.Zero);
+            Form1.SetupDiDestroyDeviceInfoList(deviceInfo);
             {
                 // The device path comes straight after the 4-byte size field at the start of the
                 // detail structure.
@@ -393,9 +394,9 @@ namespace DaldeLor
         }
         private void DetectDPI()
         {
-            // The Graphics object created here is not disposed in this method.
             System.Drawing.Graphics graphics = this.CreateGraphics();
             float dpiX = graphics.DpiX;
+            graphics.Dispose();
             dpiSize = Convert.ToInt32(dpiX);
         }
 

@@ -437,12 +437,14 @@ namespace DaldeLorRenameMVCVistax64
                                 propsKeyNow.Close();
                             }
                         }
+                        eachKeyNow.Close();
                     }
                     catch (Exception)
                     {  // Don't do anything, just move on
                     }
 
                 }
+                basecaptureKey.Close();
 
 
             }
@@ -575,12 +577,14 @@ namespace DaldeLorRenameMVCVistax64
                                     propsKeyNow.Close();
                                 }
                             }
+                            eachKeyNow.Close();
                         }
                         catch (Exception)
                         {
                         }
 
                     }
+                    baserenderKey.Close();
 
               
             }
@@ -643,6 +647,7 @@ namespace DaldeLorRenameMVCVistax64
                                     // Waits at most 60 seconds (60000 ms), then carries on whether
                                     // or not regedit has finished.
                                     execProcess.WaitForExit(60000);
+                                    execProcess.Dispose();
 
                                     // The default cable settings are imported only after the
                                     // rename file has been handed to regedit.
@@ -674,9 +679,9 @@ namespace DaldeLorRenameMVCVistax64
                             }
                             catch (System.ComponentModel.Win32Exception w32ex)
                             {   // If the user cancel's the elevation to administrator, and error is thrown and caught here.
-                                // Only a declined elevation leads to the retry prompt; any other
-                                // Win32Exception ends the run without a message.
-                                if (w32ex.Message.ToLower().Contains("the operation was canceled by the user"))
+                                // Only a declined elevation (ERROR_CANCELLED, 1223) leads to the retry
+                                // prompt; any other Win32Exception ends the run without a message.
+                                if (w32ex.NativeErrorCode == 1223)
                                 {
                                     if (MessageBox.Show("You canceled the renaming of the TalvaBex Virtual Cables (necessary for DaldeLor2 to record properly on Windows Vista©), DaldeLor2 can play audio, but will not be able to record files.  Please click \"Retry\" to try and rename them again, otherwise click \"Cancel\" to use DaldeLor2 as an audio player.  (The next time you run DaldeLor2, it will try to rename them again).", "TalvaBex Virtual Cable Setup Cancelled", MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation) == DialogResult.Retry)
                                     {
@@ -723,6 +728,7 @@ namespace DaldeLorRenameMVCVistax64
             execProcess.StartInfo = processStartInfo;
             execProcess.Start();
             execProcess.WaitForExit(60000);
+            execProcess.Dispose();
 
         }
 
@@ -734,14 +740,15 @@ namespace DaldeLorRenameMVCVistax64
 
 
             processStartInfo.FileName = "regedit.exe";
-            // The relative file name is resolved against the current working directory. No RunAs
-            // verb is set, so the import runs with this process's rights.
-            processStartInfo.Arguments = "/s mvcdefault5.reg";
+            // The file is the one installed beside this program. No RunAs verb is set, so the
+            // import runs with this process's rights.
+            processStartInfo.Arguments = "/s \"" + System.AppDomain.CurrentDomain.BaseDirectory + "\\mvcdefault5.reg\"";
 
             Process execProcess = new Process();
             execProcess.StartInfo = processStartInfo;
             execProcess.Start();
             execProcess.WaitForExit(60000);
+            execProcess.Dispose();
 
         }
     }

@@ -5,14 +5,8 @@ using System.Threading;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.Windows.Forms;
 
-using System.Windows.Forms.VisualStyles;
-using System.ComponentModel.Design.Serialization;
-
-using System.Net.NetworkInformation;
-using CodeVendor.Controls;
 namespace DaldeLor
 {
     public partial class Form1 : Form
@@ -23,18 +17,18 @@ namespace DaldeLor
         /// for confirmation. canClose is set to true once every session has reported ready, and
         /// back to false once every session has reported media ended.
         /// </summary>
-        private void btnExit_Click(System.Object sender, System.EventArgs e)
+        private void btnExit_Click(object sender, System.EventArgs e)
         {
-            if (!(canClose))
+            if (!canClose)
             {
                 // While the confirmation box is open, the message box hook is enabled with No as
                 // its automatic answer. Both branches below restore OK and disable the hook, so
                 // later message boxes are not answered automatically.
-                mbm.AutoCloseResult = System.Windows.Forms.DialogResult.No;
+                mbm.AutoCloseResult = DialogResult.No;
                 mbm.HookEnabled = true;
-                if (System.Windows.Forms.MessageBox.Show("DaldeLor2 is currently setting the audio device for each recording session.  If you exit now, it is possible that you may lose sound.  We recommend waiting for this process finish.  If you do lose sound, please run the \"DaldeLor2 Reset Soundcard\" application.\n\nWould you still like to exit?", "Please wait...", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
+                if (MessageBox.Show("DaldeLor2 is currently setting the audio device for each recording session.  If you exit now, it is possible that you may lose sound.  We recommend waiting for this process finish.  If you do lose sound, please run the \"DaldeLor2 Reset Soundcard\" application.\n\nWould you still like to exit?", "Please wait...", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
-                    mbm.AutoCloseResult = System.Windows.Forms.DialogResult.OK;
+                    mbm.AutoCloseResult = DialogResult.OK;
                     mbm.HookEnabled = false;
 
                     // Continues into the normal exit path, which can ask a second question about
@@ -43,7 +37,7 @@ namespace DaldeLor
                 }
                 else
                 {
-                    mbm.AutoCloseResult = System.Windows.Forms.DialogResult.OK;
+                    mbm.AutoCloseResult = DialogResult.OK;
                     mbm.HookEnabled = false;
                 }
             }
@@ -61,17 +55,11 @@ namespace DaldeLor
         /// </summary>
         private Boolean VistaAbleToClose()
         {
-            // The loop below fills this array, but the result depends only on the marker files.
-            Boolean[] ableToClose = new Boolean[numberOfVACs];
-            for (int i = 0; i < ableToClose.Length; i++)
-            {
-                ableToClose[i] = false;
-            }
             for (int i = 1; i <= numberOfVACs; i++)
             {
-                if (!(File.Exists(daldeLorDirectory + "vista\\readytoplay" + i + ".txt")))
+                if (!File.Exists(daldeLorDirectory + "vista\\readytoplay" + i + ".txt"))
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\allreadytoplay" + i + ".txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\allreadytoplay" + i + ".txt"))
                     {
                         continue;
                     }
@@ -93,9 +81,8 @@ namespace DaldeLor
         private void RunAfterClickingOnEitherExit()
         {
             Boolean VACIsOpen = false;
-            // Any single open flag is enough to treat recording as in progress. The scan is
-            // bounded by SW_SHOWDEFAULT.
-            for (int i = 0; i < SW_SHOWDEFAULT; i++)
+            // Any single open flag is enough to treat recording as in progress.
+            for (int i = 0; i < 10; i++)
             {
                 if (VACOpened[i])
                 {
@@ -109,15 +96,13 @@ namespace DaldeLor
                 //WatchFolder
                 if (DetectDedicatedMode() || this.Text == "DaldeLor2 Console - Watch Folder Mode Enabled - Checking For New Files" || this.Text == "DaldeLor2 Console - Watch Folder Mode Enabled")
                 {
-                    if (System.Windows.Forms.MessageBox.Show("Watch Folder Mode will be disabled and all recordings will be stopped.  Are you sure you want to exit?", "Stop Recording and Exit", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
+                    if (MessageBox.Show("Watch Folder Mode will be disabled and all recordings will be stopped.  Are you sure you want to exit?", "Stop Recording and Exit", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                     {
                         // Error details are checked before the per-session error logs below are
                         // deleted. Reversing the order would leave nothing to check.
                         CheckForErrorDetailsWithoutNewOption();
-                        // Session error logs are numbered from 1. The loop stops one below
-                        // SW_FORCEMINIMIZE, the same bound HideAllInstancesOfDaldelor uses for its
-                        // cable windows.
-                        for (int i = 1; i < SW_FORCEMINIMIZE; i++)
+                        // Session error logs are numbered 1 to 10.
+                        for (int i = 1; i < 11; i++)
                         {
                             if (File.Exists(DaldeLorDirectory.GetDirectory() + "log\\sessionFileErrors" + i + ".xml"))
                             {
@@ -126,10 +111,10 @@ namespace DaldeLor
                         }
                     }
                 }
-                else if (System.Windows.Forms.MessageBox.Show("All recordings will be stopped and a playlist of the remaining songs will be saved.  Are you sure you want to exit?", "Stop Recording and Exit", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
+                else if (MessageBox.Show("All recordings will be stopped and a playlist of the remaining songs will be saved.  Are you sure you want to exit?", "Stop Recording and Exit", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
                     CheckForErrorDetailsWithoutNewOption();
-                    for (int i = 1; i < SW_FORCEMINIMIZE; i++)
+                    for (int i = 1; i < 11; i++)
                     {
                         if (File.Exists(DaldeLorDirectory.GetDirectory() + "log\\sessionFileErrors" + i + ".xml"))
                         {
@@ -143,7 +128,7 @@ namespace DaldeLor
                 if (DetectDedicatedMode() || this.Text == "DaldeLor2 Console - Watch Folder Mode Enabled - Checking For New Files" || this.Text == "DaldeLor2 Console - Watch Folder Mode Enabled")
                 {
                     CheckForErrorDetailsWithoutNewOption();
-                    for (int i = 1; i < SW_FORCEMINIMIZE; i++)
+                    for (int i = 1; i < 11; i++)
                     {
                         if (File.Exists(DaldeLorDirectory.GetDirectory() + "log\\sessionFileErrors" + i + ".xml"))
                         {
@@ -155,7 +140,7 @@ namespace DaldeLor
                 {
                     // With no cable open and no watch folder mode, there is nothing to confirm.
                     // Error logs are cleared and the workers are closed straight away.
-                    for (int i = 1; i < SW_FORCEMINIMIZE; i++)
+                    for (int i = 1; i < 11; i++)
                     {
                         if (File.Exists(DaldeLorDirectory.GetDirectory() + "log\\sessionFileErrors" + i + ".xml"))
                         {
@@ -173,7 +158,7 @@ namespace DaldeLor
         private void HideAllInstancesOfDaldelor()
         {
             //hide all versions of daldelor running in console mode
-            for (int i = 1; i < SW_FORCEMINIMIZE; i++)
+            for (int i = 1; i < 11; i++)
             {
                 
                 // FindWindowW matches the whole title exactly, so this string has to stay
@@ -185,16 +170,16 @@ namespace DaldeLor
                 {
                     // A zero handle means no worker is running on this cable, and that cable is
                     // skipped.
-                    int existingWindowHWNDd = Form1.FindWindowW(null, daldeLorWindowTitle);
-                    if (existingWindowHWNDd != 0)
+                    int existingWindowHWND = FindWindowW(null, daldeLorWindowTitle);
+                    if (existingWindowHWND != 0)
                     {
-                        if (Form1.IsWindowVisible(existingWindowHWNDd) != 0)
+                        if (IsWindowVisible(existingWindowHWND) != 0)
                         {
                             // The window is minimised first and then hidden with show command 0.
                             // Hidden windows are skipped, so calling this again has no further
                             // effect.
-                            Form1.ShowWindow(existingWindowHWNDd, SW_FORCEMINIMIZE);
-                            Form1.ShowWindow(existingWindowHWNDd, 0);
+                            ShowWindow(existingWindowHWND, SW_FORCEMINIMIZE);
+                            ShowWindow(existingWindowHWND, 0);
                         }
                     }
                 }
@@ -210,33 +195,33 @@ namespace DaldeLor
                 // the three titles it can show is looked up.
                 try
                 {
-                    int existingWindowHWNDd = Form1.FindWindowW(null, "DaldeLor v2.9.6.7 - Dedicated Mode Enabled");
-                    if (existingWindowHWNDd != 0)
+                    int existingWindowHWND = FindWindowW(null, "DaldeLor v2.9.6.7 - Dedicated Mode Enabled");
+                    if (existingWindowHWND != 0)
                     {
-                        if (Form1.IsWindowVisible(existingWindowHWNDd) != 0)
+                        if (IsWindowVisible(existingWindowHWND) != 0)
                         {
-                            Form1.ShowWindow(existingWindowHWNDd, SW_FORCEMINIMIZE);
-                            Form1.ShowWindow(existingWindowHWNDd, 0);
+                            ShowWindow(existingWindowHWND, SW_FORCEMINIMIZE);
+                            ShowWindow(existingWindowHWND, 0);
                         }
                     }
 
-                    existingWindowHWNDd = Form1.FindWindowW(null, "DaldeLor v2.9.6.7 - Dedicated Mode Enabled - Checking For New Files");
-                    if (existingWindowHWNDd != 0)
+                    existingWindowHWND = FindWindowW(null, "DaldeLor v2.9.6.7 - Dedicated Mode Enabled - Checking For New Files");
+                    if (existingWindowHWND != 0)
                     {
-                        if (Form1.IsWindowVisible(existingWindowHWNDd) != 0)
+                        if (IsWindowVisible(existingWindowHWND) != 0)
                         {
-                            Form1.ShowWindow(existingWindowHWNDd, SW_FORCEMINIMIZE);
-                            Form1.ShowWindow(existingWindowHWNDd, 0);
+                            ShowWindow(existingWindowHWND, SW_FORCEMINIMIZE);
+                            ShowWindow(existingWindowHWND, 0);
                         }
                     }
 
-                    existingWindowHWNDd = Form1.FindWindowW(null, "DaldeLor v2.9.6.7 - Dedicated Mode Enabled - Recording");
-                    if (existingWindowHWNDd != 0)
+                    existingWindowHWND = FindWindowW(null, "DaldeLor v2.9.6.7 - Dedicated Mode Enabled - Recording");
+                    if (existingWindowHWND != 0)
                     {
-                        if (Form1.IsWindowVisible(existingWindowHWNDd) != 0)
+                        if (IsWindowVisible(existingWindowHWND) != 0)
                         {
-                            Form1.ShowWindow(existingWindowHWNDd, SW_FORCEMINIMIZE);
-                            Form1.ShowWindow(existingWindowHWNDd, 0);
+                            ShowWindow(existingWindowHWND, SW_FORCEMINIMIZE);
+                            ShowWindow(existingWindowHWND, 0);
                         }
                     }
                 }
@@ -258,61 +243,59 @@ namespace DaldeLor
         /// handle. A handle of -1 means the open failed; the user is told, and the handle is still
         /// returned to the caller.
         /// </summary>
-        private System.IntPtr OpenAudioCable()
+        private IntPtr OpenAudioCable()
         {
-            System.IntPtr outFileHandle = default(System.IntPtr);
+            IntPtr outFileHandle = default(IntPtr);
             int size = 0;
-            System.IntPtr pDeviceInfo;
-            System.Guid guid = new System.Guid(VacInterfaceGuidStr);
+            IntPtr pDeviceInfo;
+            Guid guid = new Guid(VacInterfaceGuidStr);
 
             // Only devices that expose the interface and are currently present are listed.
-            System.IntPtr deviceInfo = Form1.SetupDiGetClassDevsA(ref guid, 0, IntPtr.Zero, (uint)(Form1.DIGCF.DIGCF_DEVICEINTERFACE | Form1.DIGCF.DIGCF_PRESENT));
+            IntPtr deviceInfo = SetupDiGetClassDevsA(ref guid, 0, IntPtr.Zero, (uint)(DIGCF.DIGCF_DEVICEINTERFACE | DIGCF.DIGCF_PRESENT));
 
             if (deviceInfo.ToInt32() == -1)
             {
                 MessageBox.Show("here");
             }
-            Form1.SP_DEVICE_INTERFACE_DATA devInterfaceData = new Form1.SP_DEVICE_INTERFACE_DATA();
+            SP_DEVICE_INTERFACE_DATA devInterfaceData = new SP_DEVICE_INTERFACE_DATA();
             devInterfaceData.cbSize = Marshal.SizeOf(devInterfaceData);
 
-            Form1.SetupDiEnumDeviceInterfaces(deviceInfo, IntPtr.Zero, ref guid, 0, ref devInterfaceData);
+            SetupDiEnumDeviceInterfaces(deviceInfo, IntPtr.Zero, ref guid, 0, ref devInterfaceData);
 
             // The first call passes no buffer and only fills in size, the byte count the second
             // call needs.
-            Form1.SetupDiGetDeviceInterfaceDetail(deviceInfo, ref devInterfaceData, IntPtr.Zero, 0, out size, IntPtr.Zero);
+            SetupDiGetDeviceInterfaceDetail(deviceInfo, ref devInterfaceData, IntPtr.Zero, 0, out size, IntPtr.Zero);
 
             pDeviceInfo = Marshal.AllocHGlobal(size);
             // Only the leading size field is written into the buffer. SetupAPI requires that field
             // to hold the size of the fixed structure, not the size of the whole buffer.
-            Marshal.StructureToPtr(new Form1.NativeDeviceInterfaceDetailData()
+            Marshal.StructureToPtr(new NativeDeviceInterfaceDetailData()
             {
-                size = Marshal.SizeOf(typeof(Form1.NativeDeviceInterfaceDetailData))
+                size = Marshal.SizeOf(typeof(NativeDeviceInterfaceDetailData))
             }, pDeviceInfo, false);
 
-            Form1.SetupDiGetDeviceInterfaceDetail(deviceInfo, ref devInterfaceData, pDeviceInfo, size, out size, IntPtr.Zero);
-            Form1.SetupDiDestroyDeviceInfoList(deviceInfo);
+            SetupDiGetDeviceInterfaceDetail(deviceInfo, ref devInterfaceData, pDeviceInfo, size, out size, IntPtr.Zero);
+            SetupDiDestroyDeviceInfoList(deviceInfo);
+            // The device path comes straight after the 4-byte size field at the start of the
+            // detail structure.
+            IntPtr devicePathIntPtr = pDeviceInfo + 4;
+
+            string devicePath = Marshal.PtrToStringAuto(devicePathIntPtr);
+
+            Guid nativeModeGuid = new Guid(NativeModeGuidStr);
+
+            // The path has already been copied into a managed string, so the native buffer can
+            // be freed before the path is used.
+            Marshal.FreeHGlobal(pDeviceInfo);
+            // The file opened is the device path followed by the text form of the native mode
+            // GUID, so this opens that interface on the device.
+            string fn = devicePath + "\\" + nativeModeGuid.ToString();
+            outFileHandle = CreateFile(fn, FileAccess.Read, FileShare.None, 0, FileMode.Open, 0, IntPtr.Zero);
+            if (outFileHandle.ToString() == "-1")
             {
-                // The device path comes straight after the 4-byte size field at the start of the
-                // detail structure.
-                System.IntPtr devicePathIntPtr = pDeviceInfo + 4;
-
-                string devicePath = Marshal.PtrToStringAuto(devicePathIntPtr);
-
-                Guid nativeModeGuidtest = new Guid(NativeModeGuidStr);
-
-                // The path has already been copied into a managed string, so the native buffer can
-                // be freed before the path is used.
-                Marshal.FreeHGlobal(pDeviceInfo);
-                // The file opened is the device path followed by the text form of the native mode
-                // GUID, so this opens that interface on the device.
-                string fn = devicePath + "\\" + nativeModeGuidtest.ToString();
-                outFileHandle = Form1.CreateFile(fn, FileAccess.Read, FileShare.None, 0, FileMode.Open, 0, System.IntPtr.Zero);
-                if (outFileHandle.ToString() == "-1")
-                {
-                    MessageBox.Show("There was an error opening the DaldeLor Cable");
-                }
-                return outFileHandle;
+                MessageBox.Show("There was an error opening the DaldeLor Cable");
             }
+            return outFileHandle;
         }
         #endregion
 
@@ -359,7 +342,7 @@ namespace DaldeLor
             try
             {
                 int iStatus = 0;
-                if ((bStatus == false))
+                if (!bStatus)
                 {
                     iStatus = 0;
                 }
@@ -368,8 +351,7 @@ namespace DaldeLor
                     iStatus = 1;
                 }
                 SystemParametersInfo(SPI_SETSCREENSAVEACTIVE, iStatus, 0, 0);
-                int retval = 0;
-                SystemParametersInfo(16, 0, retval, 0);
+                SystemParametersInfo(16, 0, 0, 0);
             }
             catch (Exception)
             {
@@ -394,7 +376,7 @@ namespace DaldeLor
         }
         private void DetectDPI()
         {
-            System.Drawing.Graphics graphics = this.CreateGraphics();
+            Graphics graphics = this.CreateGraphics();
             float dpiX = graphics.DpiX;
             graphics.Dispose();
             dpiSize = Convert.ToInt32(dpiX);
@@ -415,11 +397,11 @@ namespace DaldeLor
                     // The start time is taken as the moment the estimate is made. For example,
                     // starting at 10:00:00 with a duration of 300 seconds gives an estimated end
                     // of 10:05:00.
-                    VACStartTime[i - 1] = System.DateTime.Now;
-                    System.DateTime estimatedEndTime = VACStartTime[i - 1].AddSeconds(duration[i - 1]);
+                    VACStartTime[i - 1] = DateTime.Now;
+                    DateTime estimatedEndTime = VACStartTime[i - 1].AddSeconds(duration[i - 1]);
                     // maxDateTime only ever moves later, so it holds the end of the slowest
                     // session.
-                    if (System.DateTime.Compare(estimatedEndTime, maxDateTime) > 0)
+                    if (DateTime.Compare(estimatedEndTime, maxDateTime) > 0)
                     {
                         maxDateTime = estimatedEndTime;
                     }
@@ -480,17 +462,13 @@ namespace DaldeLor
             {
                 Boolean[] isSessionReady = new Boolean[numberOfVACs];
                 Boolean isAllReady = false;
-                for (int i = 0; i < isSessionReady.Length; i++)
-                {
-                    isSessionReady[i] = false;
-                }
                 for (int i = 1; i < numberOfVACs + 1; i++)
                 {
                     // A session counts as ready when it has written readytoplay or has already
                     // finished with sessioncompleted.
-                    if (!(File.Exists(daldeLorDirectory + "vista\\readytoplay" + i + ".txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\readytoplay" + i + ".txt"))
                     {
-                        if (!(File.Exists(daldeLorDirectory + "vista\\sessioncompleted" + i + ".txt")))
+                        if (!File.Exists(daldeLorDirectory + "vista\\sessioncompleted" + i + ".txt"))
                         {
                             continue;
                         }
@@ -502,7 +480,7 @@ namespace DaldeLor
                 // incomplete.
                 if (VAC1ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete1.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete1.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete1.txt"))
                         {
@@ -513,7 +491,7 @@ namespace DaldeLor
                 }
                 if (VAC2ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete2.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete2.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete2.txt"))
                         {
@@ -524,7 +502,7 @@ namespace DaldeLor
                 }
                 if (VAC3ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete3.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete3.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete3.txt"))
                         {
@@ -535,7 +513,7 @@ namespace DaldeLor
                 }
                 if (VAC4ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete4.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete4.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete4.txt"))
                         {
@@ -546,7 +524,7 @@ namespace DaldeLor
                 }
                 if (VAC5ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete5.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete5.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete5.txt"))
                         {
@@ -557,7 +535,7 @@ namespace DaldeLor
                 }
                 if (VAC6ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete6.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete6.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete6.txt"))
                         {
@@ -568,7 +546,7 @@ namespace DaldeLor
                 }
                 if (VAC7ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete7.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete7.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete7.txt"))
                         {
@@ -579,7 +557,7 @@ namespace DaldeLor
                 }
                 if (VAC8ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete8.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete8.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete8.txt"))
                         {
@@ -590,7 +568,7 @@ namespace DaldeLor
                 }
                 if (VAC9ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete9.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete9.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete9.txt"))
                         {
@@ -601,7 +579,7 @@ namespace DaldeLor
                 }
                 if (VAC10ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete10.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete10.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete10.txt"))
                         {
@@ -629,7 +607,7 @@ namespace DaldeLor
                     timerVistaWaitForAllSessionsToPlayAndPause.Enabled = false;
                     // The short pause gives the sessions time to finish writing their markers
                     // before the markers are removed.
-                    System.Threading.Thread.Sleep(200);
+                    Thread.Sleep(200);
                     for (int i = 1; i < isSessionReady.Length + 1; i++)
                     {
 
@@ -657,7 +635,7 @@ namespace DaldeLor
 
                         // allreadytoplay tells each session that all sessions are ready to start.
                         // It is written only if it is not already there.
-                        if (!(File.Exists(daldeLorDirectory + "vista\\allreadytoplay" + i + ".txt")))
+                        if (!File.Exists(daldeLorDirectory + "vista\\allreadytoplay" + i + ".txt"))
                         {
                             try
                             {
@@ -709,17 +687,13 @@ namespace DaldeLor
             {
                 Boolean[] metSessionEndCondition = new Boolean[numberOfVACs];
                 Boolean isAllReady = false;
-                for (int i = 0; i < metSessionEndCondition.Length; i++)
-                {
-                    metSessionEndCondition[i] = false;
-                }
                 for (int i = 1; i < numberOfVACs + 1; i++)
                 {
                     // A session's media counts as ended when it has written mediaended, or when it
                     // has completed with sessioncompleted.
-                    if (!(File.Exists(daldeLorDirectory + "vista\\mediaended" + i + ".txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\mediaended" + i + ".txt"))
                     {
-                        if (!(File.Exists(daldeLorDirectory + "vista\\sessioncompleted" + i + ".txt")))
+                        if (!File.Exists(daldeLorDirectory + "vista\\sessioncompleted" + i + ".txt"))
                         {
                             continue;
                         }
@@ -728,7 +702,7 @@ namespace DaldeLor
                 }
                 if (VAC1ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete1.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete1.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete1.txt"))
                         {
@@ -739,7 +713,7 @@ namespace DaldeLor
                 }
                 if (VAC2ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete2.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete2.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete2.txt"))
                         {
@@ -750,7 +724,7 @@ namespace DaldeLor
                 }
                 if (VAC3ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete3.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete3.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete3.txt"))
                         {
@@ -761,7 +735,7 @@ namespace DaldeLor
                 }
                 if (VAC4ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete4.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete4.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete4.txt"))
                         {
@@ -772,7 +746,7 @@ namespace DaldeLor
                 }
                 if (VAC5ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete5.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete5.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete5.txt"))
                         {
@@ -783,7 +757,7 @@ namespace DaldeLor
                 }
                 if (VAC6ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete6.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete6.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete6.txt"))
                         {
@@ -796,7 +770,7 @@ namespace DaldeLor
                 }
                 if (VAC7ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete7.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete7.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete7.txt"))
                         {
@@ -808,7 +782,7 @@ namespace DaldeLor
                 }
                 if (VAC8ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete8.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete8.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete8.txt"))
                         {
@@ -819,7 +793,7 @@ namespace DaldeLor
                 }
                 if (VAC9ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete9.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete9.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete9.txt"))
                         {
@@ -830,7 +804,7 @@ namespace DaldeLor
                 }
                 if (VAC10ProgressBar.Text == "* Session Incomplete *")
                 {
-                    if (!(File.Exists(daldeLorDirectory + "vista\\sessionincomplete10.txt")))
+                    if (!File.Exists(daldeLorDirectory + "vista\\sessionincomplete10.txt"))
                     {
                         using (StreamWriter sw = File.CreateText(daldeLorDirectory + "vista\\sessionincomplete10.txt"))
                         {
@@ -854,7 +828,7 @@ namespace DaldeLor
                 if (isAllReady)
                 {
                     timerWaitForAllMediaEnded.Enabled = false;
-                    System.Threading.Thread.Sleep(200);
+                    Thread.Sleep(200);
                     for (int i = 1; i < metSessionEndCondition.Length + 1; i++)
                     {
 
@@ -879,7 +853,7 @@ namespace DaldeLor
 
                         // sessionfirstplay is the signal that lets each session go back to the
                         // start of the ready stage.
-                        if (!(File.Exists(daldeLorDirectory + "vista\\sessionfirstplay" + i + ".txt")))
+                        if (!File.Exists(daldeLorDirectory + "vista\\sessionfirstplay" + i + ".txt"))
                         {
                             try
                             {
@@ -929,7 +903,7 @@ namespace DaldeLor
         {
             try
             {
-                Process.Start(System.IO.Path.GetDirectoryName(pathToOpen));
+                Process.Start(Path.GetDirectoryName(pathToOpen));
             }
             catch{}
         }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 /// <summary>
@@ -40,14 +39,10 @@ public class MessageBoxManager : Component
 
     public bool ShowTitleCountDown
     {
-        // The U1 marshalling on bool accessors makes the value cross as a single byte rather than
-        // the default four-byte BOOL.
-        [return: MarshalAs(UnmanagedType.U1)]
         get
         {
             return this.showTitleCountDown;
         }
-        [param: MarshalAs(UnmanagedType.U1)]
         set
         {
             this.showTitleCountDown = value;
@@ -56,12 +51,10 @@ public class MessageBoxManager : Component
 
     public bool AutoClose
     {
-        [return: MarshalAs(UnmanagedType.U1)]
         get
         {
             return this.autoClose;
         }
-        [param: MarshalAs(UnmanagedType.U1)]
         set
         {
             this.autoClose = value;
@@ -70,12 +63,10 @@ public class MessageBoxManager : Component
 
     public bool ShowNextTimeCheck
     {
-        [return: MarshalAs(UnmanagedType.U1)]
         get
         {
             return this.showNextTimeCheck;
         }
-        [param: MarshalAs(UnmanagedType.U1)]
         set
         {
             this.showNextTimeCheck = value;
@@ -96,12 +87,10 @@ public class MessageBoxManager : Component
 
     public bool LastCheckState
     {
-        [return: MarshalAs(UnmanagedType.U1)]
         get
         {
             return this.lastCheckState;
         }
-        [param: MarshalAs(UnmanagedType.U1)]
         set
         {
             this.lastCheckState = value;
@@ -110,12 +99,10 @@ public class MessageBoxManager : Component
 
     public bool CenterWindow
     {
-        [return: MarshalAs(UnmanagedType.U1)]
         get
         {
             return this.centerWindow;
         }
-        [param: MarshalAs(UnmanagedType.U1)]
         set
         {
             this.centerWindow = value;
@@ -157,12 +144,10 @@ public class MessageBoxManager : Component
 
     public bool DisableButtons
     {
-        [return: MarshalAs(UnmanagedType.U1)]
         get
         {
             return this.disableButtons;
         }
-        [param: MarshalAs(UnmanagedType.U1)]
         set
         {
             this.disableButtons = value;
@@ -171,12 +156,10 @@ public class MessageBoxManager : Component
 
     public bool DisableCancel
     {
-        [return: MarshalAs(UnmanagedType.U1)]
         get
         {
             return disableCancel;
         }
-        [param: MarshalAs(UnmanagedType.U1)]
         set
         {
             disableCancel = value;
@@ -184,23 +167,21 @@ public class MessageBoxManager : Component
     }
 
     /// <summary>
-    /// Outside design mode this reports whether Module1.hHook holds a non-zero handle, so it tracks
+    /// Outside design mode this reports whether MessageBoxHook.hHook holds a non-zero handle, so it tracks
     /// the live hook state rather than a stored flag. Setting it installs or removes the hook.
     /// </summary>
-    public unsafe bool HookEnabled
+    public bool HookEnabled
     {
-        [return: MarshalAs(UnmanagedType.U1)]
         get
         {
             if (!this.DesignMode)
             {
-                return (IntPtr)Module1.hHook != IntPtr.Zero;
+                return MessageBoxHook.hHook != IntPtr.Zero;
             }
             // In the designer no hook is installed, so the value comes from _DesignModeHookEnabled
             // instead of the handle.
             return this._DesignModeHookEnabled;
         }
-        [param: MarshalAs(UnmanagedType.U1)]
         set
         {
             if (this.DesignMode)
@@ -209,9 +190,9 @@ public class MessageBoxManager : Component
                 return;
             }
             if (value)
-                Module1.Hook(this);
+                MessageBoxHook.Hook(this);
             else
-                Module1.Unhook();
+                MessageBoxHook.Unhook();
         }
     }
 }

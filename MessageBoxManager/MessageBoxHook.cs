@@ -10,7 +10,7 @@ using System.Windows.Forms;
 /// set, and at zero it is closed with AutoCloseResult if AutoClose is set. Where user32 is absent
 /// the hook stays off.
 /// </summary>
-internal static class Module1
+internal static class MessageBoxHook
 {
     public static IntPtr hHook;
 

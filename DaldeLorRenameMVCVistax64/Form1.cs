@@ -56,7 +56,7 @@ namespace DaldeLorRenameMVCVistax64
             public string szPname;
             public uint dwFormats;
             public ushort wChannels;
-            public ushort wReserverd1;
+            public ushort wReserved1;
             public uint dwSupport;
         }
         [DllImport("user32.dll")]
@@ -181,14 +181,14 @@ namespace DaldeLorRenameMVCVistax64
             string[] args = System.Environment.GetCommandLineArgs();
 
 
-                System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
-                System.Windows.Forms.Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                Application.EnableVisualStyles();
                 Application.DoEvents();
                 if (args.Length > 1)
                 {
                     // args[0] is the executable path, so only an exact lower-case "silent" as the
                     // first argument selects silent mode.
-                    if (args[1].ToString() == "silent")
+                    if (args[1] == "silent")
                     {   // Running silently in the background
                         Application.Run(new Form1(true));
                     }
@@ -597,105 +597,99 @@ namespace DaldeLorRenameMVCVistax64
             }
 
 
+            try
             {
-                try
-                {
-                    FileInfo test = new FileInfo(DaldeLorDirectory.GetDirectory() + "\\mvcvista.reg");
-                    // A scan that finds nothing leaves only the header line (36 characters plus
-                    // CRLF, 38 bytes) and the blank separator line (2 bytes), about 40 bytes in
-                    // all. A file under 175 bytes is therefore taken to hold no device entries,
-                    // and nothing is imported. This check replaces whatever the scan left in
-                    // deleteFileRun; that earlier value decides only when the file cannot be read.
-                    if (test.Length >= 175)
-                        deleteFileRun = false;
-                    else
-                        deleteFileRun = true;
-                }
-                catch
-                {
+                FileInfo vistaRegFile = new FileInfo(DaldeLorDirectory.GetDirectory() + "\\mvcvista.reg");
+                // A scan that finds nothing leaves only the header line (36 characters plus
+                // CRLF, 38 bytes) and the blank separator line (2 bytes), about 40 bytes in
+                // all. A file under 175 bytes is therefore taken to hold no device entries,
+                // and nothing is imported. This check replaces whatever the scan left in
+                // deleteFileRun; that earlier value decides only when the file cannot be read.
+                if (vistaRegFile.Length >= 175)
+                    deleteFileRun = false;
+                else
+                    deleteFileRun = true;
+            }
+            catch
+            {
 
-                }
+            }
 
-                    if (deleteFileRun == false)
+            if (deleteFileRun == false)
+            {
+                // The first pass only shows there is something to rename. It then runs the
+                // whole scan again with firstRun false, and only that second pass prompts
+                // and imports.
+                if (firstRun)
+                    RenameVirtualAudioCables(false);
+                else
+                {
+                    try
                     {
-                        // The first pass only shows there is something to rename. It then runs the
-                        // whole scan again with firstRun false, and only that second pass prompts
-                        // and imports.
-                        if (firstRun)
+                        // The import runs only when this dialog returns OK; any other
+                        // result leads to the cancel prompt below.
+                        VistaAdmin vistaAdmin = new VistaAdmin("DaldeLor2© must now rename the TalvaBex Virtual Cables© for use with Windows Vista©.  This will require administrator rights and should only be required once.  Click \"OK\" to provide administrator rights and then click \"Continue\" or \"OK\" to complete the renaming process.");
+                        if (vistaAdmin.ShowDialog() == DialogResult.OK)
+                        {
+
+                            ProcessStartInfo processStartInfo = new ProcessStartInfo();
+                            processStartInfo.FileName = "regedit.exe";
+                            processStartInfo.Arguments = "/s \"" + DaldeLorDirectory.GetDirectory() + "\\mvcvista.reg\"";
+                            processStartInfo.UseShellExecute = true;
+                            // With UseShellExecute, the RunAs verb asks for administrator
+                            // rights. Declining raises the Win32Exception handled below.
+                            processStartInfo.Verb = "RunAs";
+
+                            Process execProcess = new Process();
+                            execProcess.StartInfo = processStartInfo;
+                            execProcess.Start();
+                            // Waits at most 60 seconds (60000 ms), then carries on whether
+                            // or not regedit has finished.
+                            execProcess.WaitForExit(60000);
+                            execProcess.Dispose();
+
+                            // The default cable settings are imported only after the
+                            // rename file has been handed to regedit.
+                            UpdateMVCRegVista();
+
+                            MessageBox.Show("The TalvaBex Virtual Cables have been setup for use with DaldeLor2 on Windows Vista© and will now be verified.  For future reference, when recording takes place, you will occasionally see a program flash on the screen and disappear (the audio control panel).  This is normal and required for DaldeLor2 to function on Windows Vista©.  You can safely ignore this.  We hope you enjoy DaldeLor2!", "TalvaBex Virtual Cable Renaming Complete.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+
+                            // After the import, the renamed values read "Mic N", "Line N"
+                            // or "TalvaBex Virtual Cable". These no longer match
+                            // "microphone", "line in", "speakers" or "talvabex cable", so
+                            // this rescan writes no entries for them, stays under 175
+                            // bytes and ends the recursion. If the import did not take
+                            // effect, the same entries are found again and the user is
+                            // asked again.
                             RenameVirtualAudioCables(false);
+
+                        }
                         else
                         {
-                            try
+
+                            if (MessageBox.Show("You canceled the renaming of the TalvaBex Virtual Cables (necessary for DaldeLor2 to record properly on Windows Vista©), DaldeLor2 can play audio, but will not be able to record files.  Please click \"Retry\" to try and rename them again, otherwise click \"Cancel\" to use DaldeLor2 as an audio player.  (The next time you run DaldeLor2, it will try to rename them again).", "TalvaBex Virtual Cable Setup Cancelled", MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation) == DialogResult.Retry)
                             {
-                                // The import runs only when this dialog returns OK; any other
-                                // result leads to the cancel prompt below.
-                                VistaAdmin vistaAdmin = new VistaAdmin("DaldeLor2© must now rename the TalvaBex Virtual Cables© for use with Windows Vista©.  This will require administrator rights and should only be required once.  Click \"OK\" to provide administrator rights and then click \"Continue\" or \"OK\" to complete the renaming process.");
-                                if (vistaAdmin.ShowDialog() == DialogResult.OK)
-                                {
-
-                                    ProcessStartInfo processStartInfo = new ProcessStartInfo();
-                                    processStartInfo.FileName = "regedit.exe";
-                                    processStartInfo.Arguments = "/s \"" + DaldeLorDirectory.GetDirectory() + "\\mvcvista.reg\"";
-                                    processStartInfo.UseShellExecute = true;
-                                    // With UseShellExecute, the RunAs verb asks for administrator
-                                    // rights. Declining raises the Win32Exception handled below.
-                                    processStartInfo.Verb = "RunAs";
-
-                                    Process execProcess = new Process();
-                                    execProcess.StartInfo = processStartInfo;
-                                    execProcess.Start();
-                                    // Waits at most 60 seconds (60000 ms), then carries on whether
-                                    // or not regedit has finished.
-                                    execProcess.WaitForExit(60000);
-                                    execProcess.Dispose();
-
-                                    // The default cable settings are imported only after the
-                                    // rename file has been handed to regedit.
-                                    UpdateMVCRegVista();
-
-                                    MessageBox.Show("The TalvaBex Virtual Cables have been setup for use with DaldeLor2 on Windows Vista© and will now be verified.  For future reference, when recording takes place, you will occasionally see a program flash on the screen and disappear (the audio control panel).  This is normal and required for DaldeLor2 to function on Windows Vista©.  You can safely ignore this.  We hope you enjoy DaldeLor2!", "TalvaBex Virtual Cable Renaming Complete.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-
-                                    // After the import, the renamed values read "Mic N", "Line N"
-                                    // or "TalvaBex Virtual Cable". These no longer match
-                                    // "microphone", "line in", "speakers" or "talvabex cable", so
-                                    // this rescan writes no entries for them, stays under 175
-                                    // bytes and ends the recursion. If the import did not take
-                                    // effect, the same entries are found again and the user is
-                                    // asked again.
-                                    RenameVirtualAudioCables(false);
-
-                                }
-                                else
-                                {
-
-                                    if (MessageBox.Show("You canceled the renaming of the TalvaBex Virtual Cables (necessary for DaldeLor2 to record properly on Windows Vista©), DaldeLor2 can play audio, but will not be able to record files.  Please click \"Retry\" to try and rename them again, otherwise click \"Cancel\" to use DaldeLor2 as an audio player.  (The next time you run DaldeLor2, it will try to rename them again).", "TalvaBex Virtual Cable Setup Cancelled", MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation) == DialogResult.Retry)
-                                    {
-                                        // Retry restarts with firstRun true, so the file is
-                                        // rebuilt and checked again before the user is asked.
-                                        RenameVirtualAudioCables(true);
-                                    }
-                                }
-
+                                // Retry restarts with firstRun true, so the file is
+                                // rebuilt and checked again before the user is asked.
+                                RenameVirtualAudioCables(true);
                             }
-                            catch (System.ComponentModel.Win32Exception w32ex)
-                            {   // If the user cancel's the elevation to administrator, and error is thrown and caught here.
-                                // Only a declined elevation (ERROR_CANCELLED, 1223) leads to the retry
-                                // prompt; any other Win32Exception ends the run without a message.
-                                if (w32ex.NativeErrorCode == 1223)
-                                {
-                                    if (MessageBox.Show("You canceled the renaming of the TalvaBex Virtual Cables (necessary for DaldeLor2 to record properly on Windows Vista©), DaldeLor2 can play audio, but will not be able to record files.  Please click \"Retry\" to try and rename them again, otherwise click \"Cancel\" to use DaldeLor2 as an audio player.  (The next time you run DaldeLor2, it will try to rename them again).", "TalvaBex Virtual Cable Setup Cancelled", MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation) == DialogResult.Retry)
-                                    {
-                                        RenameVirtualAudioCables(true);
-                                    }
-                                }
+                        }
+
+                    }
+                    catch (System.ComponentModel.Win32Exception w32ex)
+                    {   // If the user cancel's the elevation to administrator, and error is thrown and caught here.
+                        // Only a declined elevation (ERROR_CANCELLED, 1223) leads to the retry
+                        // prompt; any other Win32Exception ends the run without a message.
+                        if (w32ex.NativeErrorCode == 1223)
+                        {
+                            if (MessageBox.Show("You canceled the renaming of the TalvaBex Virtual Cables (necessary for DaldeLor2 to record properly on Windows Vista©), DaldeLor2 can play audio, but will not be able to record files.  Please click \"Retry\" to try and rename them again, otherwise click \"Cancel\" to use DaldeLor2 as an audio player.  (The next time you run DaldeLor2, it will try to rename them again).", "TalvaBex Virtual Cable Setup Cancelled", MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation) == DialogResult.Retry)
+                            {
+                                RenameVirtualAudioCables(true);
                             }
                         }
                     }
-                
-    
+                }
             }
-
-
         }
 
         /// <summary>

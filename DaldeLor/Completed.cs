@@ -31,7 +31,7 @@ namespace DaldeLor
         
 		private void Completed_Load(object sender, System.EventArgs e)
 		{
-			if (this.withErrors == true)
+			if (this.withErrors)
 			{
 				btnShowErrors.Enabled = true;
                 // Shifts the label 8 pixels right, from the designer's 42 to 50; the success

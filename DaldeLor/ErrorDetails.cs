@@ -103,7 +103,7 @@ namespace DaldeLor
             // Missing numbers are skipped, and rows accumulate across files.
             for (int i = 1; i < 11; i++)
             {
-                if (System.IO.File.Exists(DaldeLorDirectory.GetDirectory() + "log" + @"\" + "sessionFileErrors" + i.ToString() + ".xml"))
+                if (File.Exists(DaldeLorDirectory.GetDirectory() + "log" + @"\" + "sessionFileErrors" + i.ToString() + ".xml"))
                 {
                     OpenFileAndAddToDataGridView(DaldeLorDirectory.GetDirectory() + "log" + @"\" + "sessionFileErrors" + i.ToString() + ".xml");
                 }
@@ -139,7 +139,7 @@ namespace DaldeLor
             xDoc.XmlResolver = null;
 
             // Guards direct calls, since the load loop already checks that the file exists.
-            if (!System.IO.File.Exists(filenameToOpen))
+            if (!File.Exists(filenameToOpen))
             {
                 return;
             }
@@ -211,9 +211,9 @@ namespace DaldeLor
 
                                 Duration = CleanXML(Duration);
 
-                                string ErrorDetails = nodeReader.MoveToAttribute("ErrorMessage") ? nodeReader.ReadInnerXml() : "";
+                                string ErrorMessage = nodeReader.MoveToAttribute("ErrorMessage") ? nodeReader.ReadInnerXml() : "";
 
-                                ErrorDetails = CleanXML(ErrorDetails);
+                                ErrorMessage = CleanXML(ErrorMessage);
 
                                 string URL = nodeReader.MoveToAttribute("URL") ? nodeReader.ReadInnerXml() : "";
 
@@ -227,7 +227,7 @@ namespace DaldeLor
                                     // Bitrate, Duration, Filename, Error Message, URL. Bitrate
                                     // gets an empty string because the log holds none. A row that
                                     // cannot be added is dropped and reading continues.
-                                    this.playlistDataGridView.Rows.Add(Artist, AlbumArtist, Title, Album, Track, Year, Genre, "", Duration, Filename, ErrorDetails, URL);
+                                    this.playlistDataGridView.Rows.Add(Artist, AlbumArtist, Title, Album, Track, Year, Genre, "", Duration, Filename, ErrorMessage, URL);
                                 }
                                 catch (Exception)
                                 {

@@ -167,8 +167,8 @@ public class MessageBoxManager : Component
     }
 
     /// <summary>
-    /// Outside design mode this reports whether MessageBoxHook.hHook holds a non-zero handle, so it tracks
-    /// the live hook state rather than a stored flag. Setting it installs or removes the hook.
+    /// Outside design mode this reports whether MessageBoxHook.hHook holds a non-zero handle, so it
+    /// tracks the live hook state rather than a stored flag. Setting it installs or removes the hook.
     /// </summary>
     public bool HookEnabled
     {
